@@ -1,0 +1,28 @@
+using System.Diagnostics;
+using System.CodeDom.Compiler;
+using System;
+using Microsoft.VisualBasic.CompilerServices;
+using System.ComponentModel;
+using System.Runtime.CompilerServices;
+
+namespace beltarix.pbx_wsdl {
+	[DesignerCategoryAttribute("code")]
+	[DebuggerStepThrough]
+	[GeneratedCodeAttribute("System.Web.Services", "2.0.50727.1433")]
+	public class UserRedirectCompletedEventArgs : AsyncCompletedEventArgs {
+		
+		private object[] results;
+		
+		internal UserRedirectCompletedEventArgs(object[] results, Exception exception, bool cancelled, object userState) : 
+				base(exception, cancelled, RuntimeHelpers.GetObjectValue(userState)) {
+			this.results = results;
+		}
+		
+		public bool Result {
+			get {
+				this.RaiseExceptionIfNecessary();
+				return (bool)(Conversions.ToBoolean(this.results[0]));
+			}
+		}
+	}
+}

@@ -1,0 +1,56 @@
+using System.Diagnostics;
+using System.CodeDom.Compiler;
+using System;
+using Microsoft.VisualBasic.CompilerServices;
+using System.ComponentModel;
+using System.Runtime.CompilerServices;
+
+namespace beltarix.pbx_wsdl {
+	[DebuggerStepThrough]
+	[GeneratedCodeAttribute("System.Web.Services", "2.0.50727.1433")]
+	[DesignerCategoryAttribute("code")]
+	public class VersionCompletedEventArgs : AsyncCompletedEventArgs {
+		
+		private object[] results;
+		
+		internal VersionCompletedEventArgs(object[] results, Exception exception, bool cancelled, object userState) : 
+				base(exception, cancelled, RuntimeHelpers.GetObjectValue(userState)) {
+			this.results = results;
+		}
+		
+		public int Result {
+			get {
+				this.RaiseExceptionIfNecessary();
+				return (int)(Conversions.ToInteger(this.results[0]));
+			}
+		}
+		
+		public string GatekeeperID {
+			get {
+				this.RaiseExceptionIfNecessary();
+				return Conversions.ToString(this.results[1]);
+			}
+		}
+		
+		public string Location {
+			get {
+				this.RaiseExceptionIfNecessary();
+				return Conversions.ToString(this.results[2]);
+			}
+		}
+		
+		public string FirmwareVersion {
+			get {
+				this.RaiseExceptionIfNecessary();
+				return Conversions.ToString(this.results[3]);
+			}
+		}
+		
+		public string SerialNumber {
+			get {
+				this.RaiseExceptionIfNecessary();
+				return Conversions.ToString(this.results[4]);
+			}
+		}
+	}
+}
