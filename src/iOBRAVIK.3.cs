@@ -2,6 +2,7 @@ using System;
 using System.Drawing;
 using System.Reflection;
 using System.Windows.Forms;
+using beltarix.pbx_wsdl;
 
 namespace beltarix
 {
@@ -28,8 +29,14 @@ namespace beltarix
       _LabelL317, _LabelL318, _LabelL319, _LabelL320, _LabelL332, _LabelL333, _LabelL334, _LabelL335, _LabelL336, _LabelL337,
       _LabelL339, _LabelL340, _LabelL361, _LabelL381;
 
+    internal pbx Pbx { get; set; }
+
+    internal int Session { get; set; }
+
     public iOBRAVIK()
     {
+      this.Load += new EventHandler(this.iOBRAVIK_Load);
+      this.FormClosed += new FormClosedEventHandler(this.iOBRAVIK_FormClosed);
       this.InitializeComponent();
     }
 
@@ -65,6 +72,40 @@ namespace beltarix
       this.ClientSize = new Size(this.PReg.Right + 8, this.Panel1.Bottom + 8);
       this.Name = "iOBRAVIK";
       this.Text = "beltarix";
+    }
+
+    /// <summary>
+    /// Opens a session with the PBX as the configured user. PReg shows when the PBX gives one,
+    /// Unreg when it refuses or can't be reached.
+    /// </summary>
+    private void iOBRAVIK_Load(object sender, EventArgs e)
+    {
+      this.Pbx = new pbx();
+      int key = 0;
+      try
+      {
+        this.Session = this.Pbx.Initialize(My.MySettings.Default.PbxUser, this.ProductName, true, true, ref key);
+      }
+      catch (Exception)
+      {
+        this.Session = 0;
+      }
+      this.PReg.Visible = this.Session != 0;
+      this.Unreg.Visible = this.Session == 0;
+    }
+
+    private void iOBRAVIK_FormClosed(object sender, FormClosedEventArgs e)
+    {
+      if (this.Session == 0)
+        return;
+      try
+      {
+        this.Pbx.End(this.Session);
+      }
+      catch (Exception)
+      {
+        // The PBX is gone, and the session with it.
+      }
     }
 
     private void Panel1_Paint(object sender, PaintEventArgs e)

@@ -32,5 +32,16 @@ namespace beltarix.My
         return (string)this["beltarix_pbx_wsdl_pbx"];
       }
     }
+
+    [ApplicationScopedSetting]
+    [DebuggerNonUserCode]
+    [DefaultSettingValue("alice")]
+    public string PbxUser
+    {
+      get
+      {
+        return (string)this["PbxUser"];
+      }
+    }
   }
 }
