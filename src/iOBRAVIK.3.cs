@@ -88,7 +88,7 @@ namespace beltarix
       }
       catch (Exception)
       {
-        this.Session = 0;
+        // The PBX can't be reached: no session.
       }
       this.PReg.Visible = this.Session != 0;
       this.Unreg.Visible = this.Session == 0;
