@@ -181,16 +181,10 @@ namespace PbxStandIn
         case "UserCall":
           if (!Handles.TryGetValue(i("user"), out handle))
             return El("return", 0);
-          call = new Call { Id = NewId(), Handle = i("user"), State = Alerting, This = FindUser(handle.Cn), Peer = FindPeer(s("cn"), s("e164"), s("h323")) };
-          Calls[call.Id] = call;
-          Changed(call, true);
-          return El("return", call.Id);
+          return El("return", AddCall(i("user"), Alerting, FindUser(handle.Cn), FindPeer(s("cn"), s("e164"), s("h323"))));
         case "UserClear":
           if (Calls.TryGetValue(i("call"), out call))
-          {
-            Calls.Remove(call.Id);
-            Changed(call, false);
-          }
+            Clear(call);
           return "";
         case "UserConnect":
           return SetState(i("call"), Connected);
@@ -203,12 +197,8 @@ namespace PbxStandIn
             : Calls.Values.FirstOrDefault(c => c.State == Alerting && c.Peer.Cn == s("cn"));
           if (taken == null || !Handles.TryGetValue(i("user"), out handle))
             return El("return", 0);
-          Calls.Remove(taken.Id);
-          Changed(taken, false);
-          call = new Call { Id = NewId(), Handle = i("user"), State = Connected, This = FindUser(handle.Cn), Peer = taken.This };
-          Calls[call.Id] = call;
-          Changed(call, true);
-          return El("return", call.Id);
+          Clear(taken);
+          return El("return", AddCall(i("user"), Connected, FindUser(handle.Cn), taken.This));
         case "UserRedirect":
         case "UserReroute":
           if (!Calls.TryGetValue(i("call"), out call))
@@ -223,8 +213,7 @@ namespace PbxStandIn
           {
             call.This = other.Peer;
             call.State = Connected;
-            Calls.Remove(other.Id);
-            Changed(other, false);
+            Clear(other);
             Changed(call, true);
           }
           return "";
@@ -271,6 +260,20 @@ namespace PbxStandIn
     {
       return Directory.FirstOrDefault(u => cn != "" && u.Cn == cn || e164 != "" && u.E164 == e164 || h323 != "" && u.H323 == h323)
         ?? new Party { Cn = cn, E164 = e164, H323 = h323 };
+    }
+
+    private static int AddCall(int handle, int state, Party self, Party peer)
+    {
+      Call call = new Call { Id = NewId(), Handle = handle, State = state, This = self, Peer = peer };
+      Calls[call.Id] = call;
+      Changed(call, true);
+      return call.Id;
+    }
+
+    private static void Clear(Call call)
+    {
+      Calls.Remove(call.Id);
+      Changed(call, false);
     }
 
     private static string SetState(int id, int state)
