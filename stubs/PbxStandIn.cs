@@ -103,8 +103,16 @@ namespace PbxStandIn
       context.Response.StatusCode = status;
       context.Response.ContentType = "text/xml; charset=utf-8";
       context.Response.ContentLength64 = body.Length;
-      context.Response.OutputStream.Write(body, 0, body.Length);
-      context.Response.Close();
+      try
+      {
+        context.Response.OutputStream.Write(body, 0, body.Length);
+        context.Response.Close();
+      }
+      catch (Exception ex) when (ex is IOException || ex is HttpListenerException)
+      {
+        // The client went away before the reply, as a cancelled call does: no one to answer.
+        context.Response.Abort();
+      }
     }
 
     private static string Fault(string code, string text)

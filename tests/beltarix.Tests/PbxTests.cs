@@ -279,6 +279,14 @@ namespace beltarix.Tests
       Assert.Equal(E164(cn), found.Result.Single().e164);
       Assert.NotNull(failed.Error);
       Assert.Throws<TargetInvocationException>(() => failed.Result);
+      for (int attempt = 0; attempt < 50; attempt++)
+      {
+        pbx cancelled = new pbx();
+        cancelled.FindUserAsync("", "", "", "", 1000, 0, attempt);
+        Thread.Sleep(attempt % 5);
+        cancelled.CancelAsync(attempt);
+      }
+      Assert.Equal(E164(cn), this.Pbx.FindUser("", cn, "", "", 10, 0).Single().e164);
     }
   }
 }
