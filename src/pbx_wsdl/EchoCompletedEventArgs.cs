@@ -21,7 +21,7 @@ namespace beltarix.pbx_wsdl {
 		public int Result {
 			get {
 				this.RaiseExceptionIfNecessary();
-				return (int)(Conversions.ToInteger(this.results[0]));
+				return Conversions.ToInteger(this.results[0]);
 			}
 		}
 	}

@@ -21,14 +21,14 @@ namespace beltarix.pbx_wsdl {
 		public int Result {
 			get {
 				this.RaiseExceptionIfNecessary();
-				return (int)(Conversions.ToInteger(this.results[0]));
+				return Conversions.ToInteger(this.results[0]);
 			}
 		}
 		
 		public int key {
 			get {
 				this.RaiseExceptionIfNecessary();
-				return (int)(Conversions.ToInteger(this.results[1]));
+				return Conversions.ToInteger(this.results[1]);
 			}
 		}
 	}

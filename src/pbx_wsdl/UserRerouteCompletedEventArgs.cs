@@ -21,7 +21,7 @@ namespace beltarix.pbx_wsdl {
 		public bool Result {
 			get {
 				this.RaiseExceptionIfNecessary();
-				return (bool)(Conversions.ToBoolean(this.results[0]));
+				return Conversions.ToBoolean(this.results[0]);
 			}
 		}
 	}
