@@ -1,7 +1,5 @@
 using System.Runtime.CompilerServices;
-using System.Security.Cryptography;
 using System.Windows.Forms;
-using Microsoft.VisualBasic.CompilerServices;
 namespace beltarix
 {
   public partial class iOBRAVIK : Form

@@ -1,6 +1,5 @@
 using System.CodeDom.Compiler;
 using System.ComponentModel;
-using System.Runtime.CompilerServices;
 
 namespace beltarix.pbx_wsdl {
 	[GeneratedCodeAttribute("System.Web.Services", "2.0.50727.1433")]

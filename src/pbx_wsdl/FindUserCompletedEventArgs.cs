@@ -1,7 +1,6 @@
 using System.Diagnostics;
 using System.CodeDom.Compiler;
 using System;
-using Microsoft.VisualBasic.CompilerServices;
 using System.ComponentModel;
 using System.Runtime.CompilerServices;
 
