@@ -46,7 +46,7 @@ namespace beltarix
         // A fresh delegate can still detach the handler attached earlier, because delegates bound
         // to the same method on the same instance compare equal. So -= on the old panel removes
         // the handler that an earlier assignment added.
-        PaintEventHandler value2 = new PaintEventHandler(this.Panel1_Paint);
+        PaintEventHandler paintHandler = new PaintEventHandler(this.Panel1_Paint);
         // The old panel is unhooked before the field is replaced. Otherwise a panel that is
         // swapped out would keep calling Panel1_Paint on this form and keep the form reachable
         // from it.
@@ -54,7 +54,7 @@ namespace beltarix
         {
           // Removing a handler that was never added is ignored rather than thrown. This runs on
           // the first assignment too, when the field is still null and the null check skips it.
-          this._Panel1.Paint -= value2;
+          this._Panel1.Paint -= paintHandler;
         }
         // The field changes only after detaching, so the -= above acts on the outgoing panel and
         // the += below acts on the incoming one.
@@ -66,7 +66,7 @@ namespace beltarix
           // Each assignment of a non-null panel adds exactly one Paint subscription. Assigning the
           // same panel twice first removes and then re-adds the handler, so Panel1_Paint never
           // runs twice per paint.
-          this._Panel1.Paint += value2;
+          this._Panel1.Paint += paintHandler;
         }
       }
     }
